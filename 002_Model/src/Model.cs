@@ -1,3 +1,5 @@
+using Train_Contract;
+
 namespace Model
 {
     public class TicketBuyLogin
@@ -101,6 +103,30 @@ namespace Model
         public string messages { get; set; }
         public string validateMessages { get; set; }
     }
+    public class TicketMoneyData
+    {
+        //商务座
+        public string A9 { get; set; }
+        //特等座
+        public string P { get; set; }
+        //一等座
+        public string M { get; set; }
+        //二等座
+        public string O { get; set; }
+        //高级软卧
+        public string A6 { get; set; }
+        //软卧
+        public string A4 { get; set; }
+        //硬卧
+        public string A3 { get; set; }
+        //软座
+        public string A2 { get; set; }
+        //硬座
+        public string A1 { get; set; }
+        //无座
+        public string WZ { get; set; }
+        public string train_no { get; set; }
+    }
     public class TicketStationJson
     {
         public string validateMessagesShowId { get; set; }
@@ -117,6 +143,14 @@ namespace Model
     public class TicketAlongData
     {
         public TicketAlong[] data { get; set; }
+    }
+    public class TicketAlong
+    {
+        public string station_no { get; set; }
+        public string station_name { get; set; }
+        public string arrive_time { get; set; }
+        public string start_time { get; set; }
+        public string stopover_time { get; set; }
     }
     public class LinkmanAll
     {
@@ -177,6 +211,17 @@ namespace Model
     {
         public string sequence_no { get; set; }
         public tickets[] tickets { get; set; }
+    }
+    public class tickets
+    {
+        public stationTrainDTO stationTrainDTO { get; set; }
+        public passengerDTO passengerDTO { get; set; }
+        public string coach_no { get; set; }
+        public string seat_no { get; set; }
+        public string seat_type_code { get; set; }
+        public string seat_type_name { get; set; }
+        public string ticket_status_name { get; set; }
+        public string start_train_date_page { get; set; }
     }
     public class stationTrainDTO
     {
