@@ -83,7 +83,7 @@ namespace Model
         public string validateMessages { get; set; }
         public string c_url { get; set; }
     }
-    public class   TicketJsonData
+    public class TicketJsonData
     {
         public IPoll queryLeftNewDTO { get; set; }
         /// <summary>

@@ -10,13 +10,11 @@ namespace Train_Contract
         /// </summary>
         public string Startstation_name { get; set; }
         /// <summary>
-        /// Paired with Startstation_name; the existing comment above that property says it holds
-        /// the three-letter code, so keep the two from being swapped when filling them.
+        /// 出发站
         /// </summary>
         public string Startstation_on { get; set; }
         /// <summary>
-        /// Destination counterpart of the start pair, with Stopstation_on just below. All four
-        /// station fields are plain strings, so nothing checks which one holds a code.
+        /// 目的站3字母简码
         /// </summary>
         public string Stopstation_name { get; set; }
         /// <summary>

@@ -1,8 +1,7 @@
 namespace Train_Contract
 {
     /// <summary>
-    /// One booked ticket. Coach, seat and status are all plain strings, and seat_type and
-    /// seat_type_name carry the same comment, so keep both in step.
+    /// One booked ticket.
     /// </summary>
     public class OrderData
     {
